@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GamePlay : MonoBehaviour {
+	public static int score;
+}
