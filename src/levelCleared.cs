@@ -7,7 +7,7 @@ public class levelCleared : MonoBehaviour {
 	public int myScore;
 	public bool waitMe;
 	
-	float SW = Screen.width, SH = Screen.height;
+	float SW, SH;
 	public bool time =  true;
 	
 	
@@ -19,7 +19,7 @@ public class levelCleared : MonoBehaviour {
 	}
 	void OnGUI ()
 	{
-
+		SW = Screen.width; SH = Screen.height;
 		GUI.skin = gameCleardSkin;
 		
 		// Exact match only, so a score that passes myScore without equalling it never shows this

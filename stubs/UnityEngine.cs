@@ -66,8 +66,7 @@ namespace UnityEngine {
 	public record struct Rect (float x, float y, float width, float height);
 
 	public static class Screen {
-		public static int width => 1280;
-		public static int height => 720;
+		public static int width = 1280, height = 720;
 	}
 
 	public static class Time {

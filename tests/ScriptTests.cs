@@ -30,6 +30,11 @@ public class ScriptTests {
 		Time.timeScale = 0;
 		Engine.Click(900, 400);
 		Assert.Equal((1f, 3), (Time.timeScale, Application.loadedLevel));
+		Time.timeScale = 0;
+		Screen.height = 600;
+		Engine.Click(300, 300);
+		Screen.height = 720;
+		Assert.Equal(1, Time.timeScale);
 	}
 
 	[Fact]
