@@ -28,7 +28,7 @@ public class levelCleared : MonoBehaviour {
 		{	
 			// OnGUI runs several times per frame, so each call while the score matches starts
 			// another two-second wait.
-			StartCoroutine(MyMethod());
+			StartCoroutine(ShowAfterTwoSeconds());
 				if(waitMe)
 		{	
 			if(time)
@@ -65,7 +65,7 @@ public class levelCleared : MonoBehaviour {
 
 	}
 	
-		IEnumerator  MyMethod (){
+		IEnumerator  ShowAfterTwoSeconds (){
          
      Debug.Log("Before Waiting 2 seconds");
      yield return new WaitForSeconds(2);

@@ -15,7 +15,7 @@ public class triggerEnter3 : MonoBehaviour {
 	{
 		{
 			
-			    StartCoroutine(MyMethod());
+			    StartCoroutine(ClearAttack2());
 		
 		}
 	}
@@ -23,7 +23,7 @@ public class triggerEnter3 : MonoBehaviour {
 	/// <summary>
 	/// Clears attack2 four seconds after entry, and each entry starts its own timer.
 	/// </summary>
-	IEnumerator  MyMethod (){
+	IEnumerator  ClearAttack2 (){
          
      Debug.Log("Before Waiting 2 seconds");
      yield return new WaitForSeconds(4);

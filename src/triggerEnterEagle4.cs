@@ -16,7 +16,7 @@ public class triggerEnterEagle4 : MonoBehaviour {
 	{
 		{
 			
-			StartCoroutine(MyMethod());
+			StartCoroutine(ClearAttack4());
 		
 		}
 	}
@@ -24,7 +24,7 @@ public class triggerEnterEagle4 : MonoBehaviour {
 	/// <summary>
 	/// Clears attack4 five seconds after entry, and each entry starts its own timer.
 	/// </summary>
-	IEnumerator  MyMethod (){
+	IEnumerator  ClearAttack4 (){
          
      Debug.Log("Before Waiting 2 seconds");
      yield return new WaitForSeconds(5);

@@ -15,7 +15,7 @@ public class triggerEnterEagle5 : MonoBehaviour {
 	{
 		{
 			
-			StartCoroutine(MyMethod());
+			StartCoroutine(ClearAttack5());
 		
 		}
 	}
@@ -23,7 +23,7 @@ public class triggerEnterEagle5 : MonoBehaviour {
 	/// <summary>
 	/// Clears attack5 two seconds after entry, and each entry starts its own timer.
 	/// </summary>
-	IEnumerator  MyMethod (){
+	IEnumerator  ClearAttack5 (){
          
      Debug.Log("Before Waiting 2 seconds");
      yield return new WaitForSeconds(2);

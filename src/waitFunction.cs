@@ -13,10 +13,10 @@ public class waitFunction : MonoBehaviour {
 		if(FPSInputController.attack1)
 		{
 			// While attack1 stays true, another wait starts on every frame.
-			StartCoroutine(MyMethod());
+			StartCoroutine(WaitTwoSeconds());
 		}
 	}
-	IEnumerator  MyMethod (){
+	IEnumerator  WaitTwoSeconds (){
          
      Debug.Log("Before Waiting 2 seconds");
      yield return new WaitForSeconds(2);
